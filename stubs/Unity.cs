@@ -1,8 +1,9 @@
-// Stand-ins for Unity, the sound and PoolManager; each script is its own game object, woken when made.
+// Stand-ins for Unity, the sound and PoolManager; a script wakes when made.
 global using Vector2 = System.Numerics.Vector3;
 global using Vector3 = System.Numerics.Vector3;
 global using Transform = MonoBehaviour;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine { }
 namespace PathologicalGames { }
@@ -26,7 +27,7 @@ public class MonoBehaviour
     public Vector3 position, right = Vector3.UnitX, up = Vector3.UnitY;
     public Transform transform => this;
     public T GetComponent<T>() => (T)(object)this;
-    public MonoBehaviour() => GetType().GetMethod("Awake", (System.Reflection.BindingFlags)36)?.Invoke(this, null);
+    public MonoBehaviour() => GetType().GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(this, null);
 }
 
 public static class SoundManager { public static void PlaySound(string name) => System.Console.WriteLine("play " + name); }
